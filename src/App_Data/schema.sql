@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS ProjectUpdate (ProjectId INTEGER, Title TEXT, UpdateTime TEXT);

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="Project_UserControls_UpdateItem" %>
+<p id="update<%= UpdateItemOrder %>"><%: UpdateView.Title %></p>

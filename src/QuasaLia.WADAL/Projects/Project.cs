@@ -1,0 +1,6 @@
+namespace QuasaLia.WADAL.Projects
+{
+    public class Project
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace QuasaLia.WAModel.ViewModels
+{
+    public class UpdateViewModel
+    {
+        public string Title { get; set; }
+    }
+}
