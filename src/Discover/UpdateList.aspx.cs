@@ -23,9 +23,7 @@ public partial class Discover_UpdateList : System.Web.UI.Page
             this.Title = @"发现英雄之旅 - 示例平台";
 
             // Page 1 with a size of 20 gives the twenty most recent updates.
-            List<UpdateViewModel> currentUpdateList = updateDAL.GetUpdateList(1, 20);
-
-            rProjectUpdateList.DataSource = currentUpdateList;
+            rProjectUpdateList.DataSource = updateDAL.GetUpdateList(1, 20);
             rProjectUpdateList.DataBind();
         }
     }
